@@ -8,7 +8,82 @@ namespace TalsaTor.EnterpriseServer {
     using System.Data;
     
     
+    /// <remarks/>
+    [System.Web.Services.WebServiceBindingAttribute(Name="esExchangeServerSoap", Namespace="http://smbsaas/talsator/enterpriseserver")]
     public partial class esExchangeServer : Microsoft.Web.Services3.WebServicesClientProtocol {
+        
+        private System.Threading.SendOrPostCallback GetExchangeAccountDisclaimerIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetPictureOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPictureOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRawExchangeOrganizationsPagedOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetExchangeOrganizationsPagedOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetExchangeOrganizationsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetOrganizationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetOrganizationStatisticsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetOrganizationStatisticsByOrganizationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteOrganizationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetOrganizationStorageLimitsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetOrganizationStorageLimitsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetMailboxesStatisticsOperationCompleted;
+        
+        /// <remarks/>
+        public event GetExchangeAccountDisclaimerIdCompletedEventHandler GetExchangeAccountDisclaimerIdCompleted;
+        
+        /// <remarks/>
+        public event SetPictureCompletedEventHandler SetPictureCompleted;
+        
+        /// <remarks/>
+        public event GetPictureCompletedEventHandler GetPictureCompleted;
+        
+        /// <remarks/>
+        public event GetRawExchangeOrganizationsPagedCompletedEventHandler GetRawExchangeOrganizationsPagedCompleted;
+        
+        /// <remarks/>
+        public event GetExchangeOrganizationsPagedCompletedEventHandler GetExchangeOrganizationsPagedCompleted;
+        
+        /// <remarks/>
+        public event GetExchangeOrganizationsCompletedEventHandler GetExchangeOrganizationsCompleted;
+        
+        /// <remarks/>
+        public event GetOrganizationCompletedEventHandler GetOrganizationCompleted;
+        
+        /// <remarks/>
+        public event GetOrganizationStatisticsCompletedEventHandler GetOrganizationStatisticsCompleted;
+        
+        /// <remarks/>
+        public event GetOrganizationStatisticsByOrganizationCompletedEventHandler GetOrganizationStatisticsByOrganizationCompleted;
+        
+        /// <remarks/>
+        public event DeleteOrganizationCompletedEventHandler DeleteOrganizationCompleted;
+        
+        /// <remarks/>
+        public event GetOrganizationStorageLimitsCompletedEventHandler GetOrganizationStorageLimitsCompleted;
+        
+        /// <remarks/>
+        public event SetOrganizationStorageLimitsCompletedEventHandler SetOrganizationStorageLimitsCompleted;
+        
+        /// <remarks/>
+        public event GetMailboxesStatisticsCompletedEventHandler GetMailboxesStatisticsCompleted;
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://smbsaas/talsator/enterpriseserver/GetExchangeAccountDisclaimerId", RequestNamespace="http://smbsaas/talsator/enterpriseserver", ResponseNamespace="http://smbsaas/talsator/enterpriseserver", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int GetExchangeAccountDisclaimerId(int itemId, int AccountID) {
+            object[] results = this.Invoke("GetExchangeAccountDisclaimerId", new object[] {
+                        itemId,
+                        AccountID});
+            return ((int)(results[0]));
+        }
         
         /// <summary>
         /// Begin/End pair for the disclaimer lookup. "GetExchangeAccountDisclaimerId" must match
@@ -677,6 +752,292 @@ namespace TalsaTor.EnterpriseServer {
             if ((this.GetMailboxesStatisticsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.GetMailboxesStatisticsCompleted(this, new GetMailboxesStatisticsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetExchangeAccountDisclaimerIdCompletedEventHandler(object sender, GetExchangeAccountDisclaimerIdCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetExchangeAccountDisclaimerIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetExchangeAccountDisclaimerIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void SetPictureCompletedEventHandler(object sender, SetPictureCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class SetPictureCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SetPictureCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public TalsaTor.Providers.Common.ResultObject Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TalsaTor.Providers.Common.ResultObject)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetPictureCompletedEventHandler(object sender, GetPictureCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetPictureCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetPictureCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public TalsaTor.Providers.ResultObjects.BytesResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TalsaTor.Providers.ResultObjects.BytesResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetRawExchangeOrganizationsPagedCompletedEventHandler(object sender, GetRawExchangeOrganizationsPagedCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetRawExchangeOrganizationsPagedCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetRawExchangeOrganizationsPagedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Data.DataSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataSet)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetExchangeOrganizationsPagedCompletedEventHandler(object sender, GetExchangeOrganizationsPagedCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetExchangeOrganizationsPagedCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetExchangeOrganizationsPagedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public TalsaTor.Providers.HostedSolution.OrganizationsPaged Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TalsaTor.Providers.HostedSolution.OrganizationsPaged)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetExchangeOrganizationsCompletedEventHandler(object sender, GetExchangeOrganizationsCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetExchangeOrganizationsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetExchangeOrganizationsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public TalsaTor.Providers.HostedSolution.Organization[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TalsaTor.Providers.HostedSolution.Organization[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetOrganizationCompletedEventHandler(object sender, GetOrganizationCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetOrganizationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetOrganizationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public TalsaTor.Providers.HostedSolution.Organization Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TalsaTor.Providers.HostedSolution.Organization)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetOrganizationStatisticsCompletedEventHandler(object sender, GetOrganizationStatisticsCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetOrganizationStatisticsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetOrganizationStatisticsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public TalsaTor.EnterpriseServer.Base.HostedSolution.OrganizationStatistics Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TalsaTor.EnterpriseServer.Base.HostedSolution.OrganizationStatistics)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetOrganizationStatisticsByOrganizationCompletedEventHandler(object sender, GetOrganizationStatisticsByOrganizationCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetOrganizationStatisticsByOrganizationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetOrganizationStatisticsByOrganizationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public TalsaTor.EnterpriseServer.Base.HostedSolution.OrganizationStatistics Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TalsaTor.EnterpriseServer.Base.HostedSolution.OrganizationStatistics)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void DeleteOrganizationCompletedEventHandler(object sender, DeleteOrganizationCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class DeleteOrganizationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeleteOrganizationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetOrganizationStorageLimitsCompletedEventHandler(object sender, GetOrganizationStorageLimitsCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetOrganizationStorageLimitsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetOrganizationStorageLimitsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public TalsaTor.Providers.HostedSolution.Organization Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TalsaTor.Providers.HostedSolution.Organization)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void SetOrganizationStorageLimitsCompletedEventHandler(object sender, SetOrganizationStorageLimitsCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class SetOrganizationStorageLimitsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SetOrganizationStorageLimitsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetMailboxesStatisticsCompletedEventHandler(object sender, GetMailboxesStatisticsCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetMailboxesStatisticsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetMailboxesStatisticsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public TalsaTor.Providers.HostedSolution.ExchangeItemStatistics[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TalsaTor.Providers.HostedSolution.ExchangeItemStatistics[])(this.results[0]));
             }
         }
     }

@@ -25,7 +25,7 @@ namespace TalsaTor.EnterpriseServer {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://smbsaas/talsator/enterpriseserver/doRegisterLetsEncryptProxy", RequestNamespace="http://smbsaas/talsator/enterpriseserver", ResponseNamespace="http://smbsaas/talsator/enterpriseserver", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="doRegisterLetsEncryptProxy")]
         public ResultObject doRegisterLetsEncryptProxy(LERequest request) {
-            object[] results = this.Invoke("esRegisterLetsEncrypt", new object[] {
+            object[] results = this.Invoke("doRegisterLetsEncryptProxy", new object[] {
                         request});
             return ((ResultObject)(results[0]));
         }
@@ -33,7 +33,7 @@ namespace TalsaTor.EnterpriseServer {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://smbsaas/talsator/enterpriseserver/doRenewLetsEncrypt", RequestNamespace="http://smbsaas/talsator/enterpriseserver", ResponseNamespace="http://smbsaas/talsator/enterpriseserver", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ResultObject doRenewLetsEncrypt(SSLCertificate cert, int siteId) {
-            object[] results = this.Invoke("esRenewLetsEncrypt", new object[] {
+            object[] results = this.Invoke("doRenewLetsEncrypt", new object[] {
                         cert,
                         siteId});
             return ((ResultObject)(results[0]));

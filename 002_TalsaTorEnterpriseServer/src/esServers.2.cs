@@ -9,6 +9,86 @@ namespace TalsaTor.EnterpriseServer {
     
     public partial class esServers : Microsoft.Web.Services3.WebServicesClientProtocol {
         
+        private System.Threading.SendOrPostCallback GetUnallottedIPAddressesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPackageIPAddressesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPackageIPAddressesCountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPackageUnassignedIPAddressesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AllocatePackageIPAddressesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AllocateMaximumPackageIPAddressesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeallocatePackageIPAddressesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetClustersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddClusterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteClusterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRawDnsRecordsByServiceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRawDnsRecordsByServerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRawDnsRecordsByPackageOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRawDnsRecordsByGroupOperationCompleted;
+        
+        /// <remarks/>
+        public event GetUnallottedIPAddressesCompletedEventHandler GetUnallottedIPAddressesCompleted;
+        
+        /// <remarks/>
+        public event GetPackageIPAddressesCompletedEventHandler GetPackageIPAddressesCompleted;
+        
+        /// <remarks/>
+        public event GetPackageIPAddressesCountCompletedEventHandler GetPackageIPAddressesCountCompleted;
+        
+        /// <remarks/>
+        public event GetPackageUnassignedIPAddressesCompletedEventHandler GetPackageUnassignedIPAddressesCompleted;
+        
+        /// <remarks/>
+        public event AllocatePackageIPAddressesCompletedEventHandler AllocatePackageIPAddressesCompleted;
+        
+        /// <remarks/>
+        public event AllocateMaximumPackageIPAddressesCompletedEventHandler AllocateMaximumPackageIPAddressesCompleted;
+        
+        /// <remarks/>
+        public event DeallocatePackageIPAddressesCompletedEventHandler DeallocatePackageIPAddressesCompleted;
+        
+        /// <remarks/>
+        public event GetClustersCompletedEventHandler GetClustersCompleted;
+        
+        /// <remarks/>
+        public event AddClusterCompletedEventHandler AddClusterCompleted;
+        
+        /// <remarks/>
+        public event DeleteClusterCompletedEventHandler DeleteClusterCompleted;
+        
+        /// <remarks/>
+        public event GetRawDnsRecordsByServiceCompletedEventHandler GetRawDnsRecordsByServiceCompleted;
+        
+        /// <remarks/>
+        public event GetRawDnsRecordsByServerCompletedEventHandler GetRawDnsRecordsByServerCompleted;
+        
+        /// <remarks/>
+        public event GetRawDnsRecordsByPackageCompletedEventHandler GetRawDnsRecordsByPackageCompleted;
+        
+        /// <remarks/>
+        public event GetRawDnsRecordsByGroupCompletedEventHandler GetRawDnsRecordsByGroupCompleted;
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://smbsaas/talsator/enterpriseserver/GetUnallottedIPAddresses", RequestNamespace="http://smbsaas/talsator/enterpriseserver", ResponseNamespace="http://smbsaas/talsator/enterpriseserver", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public PackageIPAddress[] GetUnallottedIPAddresses(int packageId, string groupName, IPAddressPool pool) {
+            object[] results = this.Invoke("GetUnallottedIPAddresses", new object[] {
+                        packageId,
+                        groupName,
+                        pool});
+            return ((PackageIPAddress[])(results[0]));
+        }
+        
         /// <remarks/>
         public void GetUnallottedIPAddressesAsync(int packageId, string groupName, IPAddressPool pool, object userState) {
             // The completion delegate is created on the first async call and then reused, so every
@@ -766,6 +846,314 @@ namespace TalsaTor.EnterpriseServer {
             if ((this.GetRawDnsRecordsByGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.GetRawDnsRecordsByGroupCompleted(this, new GetRawDnsRecordsByGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetUnallottedIPAddressesCompletedEventHandler(object sender, GetUnallottedIPAddressesCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetUnallottedIPAddressesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetUnallottedIPAddressesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public PackageIPAddress[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((PackageIPAddress[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetPackageIPAddressesCompletedEventHandler(object sender, GetPackageIPAddressesCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetPackageIPAddressesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetPackageIPAddressesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public PackageIPAddressesPaged Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((PackageIPAddressesPaged)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetPackageIPAddressesCountCompletedEventHandler(object sender, GetPackageIPAddressesCountCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetPackageIPAddressesCountCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetPackageIPAddressesCountCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetPackageUnassignedIPAddressesCompletedEventHandler(object sender, GetPackageUnassignedIPAddressesCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetPackageUnassignedIPAddressesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetPackageUnassignedIPAddressesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public PackageIPAddress[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((PackageIPAddress[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void AllocatePackageIPAddressesCompletedEventHandler(object sender, AllocatePackageIPAddressesCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class AllocatePackageIPAddressesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AllocatePackageIPAddressesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public TalsaTor.Providers.Common.ResultObject Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TalsaTor.Providers.Common.ResultObject)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void AllocateMaximumPackageIPAddressesCompletedEventHandler(object sender, AllocateMaximumPackageIPAddressesCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class AllocateMaximumPackageIPAddressesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AllocateMaximumPackageIPAddressesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public TalsaTor.Providers.Common.ResultObject Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TalsaTor.Providers.Common.ResultObject)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void DeallocatePackageIPAddressesCompletedEventHandler(object sender, DeallocatePackageIPAddressesCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class DeallocatePackageIPAddressesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeallocatePackageIPAddressesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public TalsaTor.Providers.Common.ResultObject Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TalsaTor.Providers.Common.ResultObject)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetClustersCompletedEventHandler(object sender, GetClustersCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetClustersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetClustersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ClusterInfo[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ClusterInfo[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void AddClusterCompletedEventHandler(object sender, AddClusterCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class AddClusterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AddClusterCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void DeleteClusterCompletedEventHandler(object sender, DeleteClusterCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class DeleteClusterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeleteClusterCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetRawDnsRecordsByServiceCompletedEventHandler(object sender, GetRawDnsRecordsByServiceCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetRawDnsRecordsByServiceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetRawDnsRecordsByServiceCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Data.DataSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataSet)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetRawDnsRecordsByServerCompletedEventHandler(object sender, GetRawDnsRecordsByServerCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetRawDnsRecordsByServerCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetRawDnsRecordsByServerCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Data.DataSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataSet)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetRawDnsRecordsByPackageCompletedEventHandler(object sender, GetRawDnsRecordsByPackageCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetRawDnsRecordsByPackageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetRawDnsRecordsByPackageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Data.DataSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataSet)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetRawDnsRecordsByGroupCompletedEventHandler(object sender, GetRawDnsRecordsByGroupCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetRawDnsRecordsByGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetRawDnsRecordsByGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Data.DataSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataSet)(this.results[0]));
             }
         }
     }

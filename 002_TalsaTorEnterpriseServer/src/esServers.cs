@@ -6,7 +6,89 @@ namespace TalsaTor.EnterpriseServer {
     using System.ComponentModel;
     
     
+    /// <remarks/>
+    [System.Web.Services.WebServiceBindingAttribute(Name="esServersSoap", Namespace="http://elvilio/talsator/enterpriseserver")]
     public partial class esServers : Microsoft.Web.Services3.WebServicesClientProtocol {
+        
+        private System.Threading.SendOrPostCallback GetLogEntriesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetLogEntriesPagedOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ClearLogOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RebootSystemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetMemoryPackageIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetMemoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllServersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRawAllServersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetServersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRawServersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetServerShortDetailsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetServerByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetServerByNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CheckServerAvailableOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddServerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateServerOperationCompleted;
+        
+        /// <remarks/>
+        public event GetLogEntriesCompletedEventHandler GetLogEntriesCompleted;
+        
+        /// <remarks/>
+        public event GetLogEntriesPagedCompletedEventHandler GetLogEntriesPagedCompleted;
+        
+        /// <remarks/>
+        public event ClearLogCompletedEventHandler ClearLogCompleted;
+        
+        /// <remarks/>
+        public event RebootSystemCompletedEventHandler RebootSystemCompleted;
+        
+        /// <remarks/>
+        public event GetMemoryPackageIdCompletedEventHandler GetMemoryPackageIdCompleted;
+        
+        /// <remarks/>
+        public event GetMemoryCompletedEventHandler GetMemoryCompleted;
+        
+        /// <remarks/>
+        public event GetAllServersCompletedEventHandler GetAllServersCompleted;
+        
+        /// <remarks/>
+        public event GetRawAllServersCompletedEventHandler GetRawAllServersCompleted;
+        
+        /// <remarks/>
+        public event GetServersCompletedEventHandler GetServersCompleted;
+        
+        /// <remarks/>
+        public event GetRawServersCompletedEventHandler GetRawServersCompleted;
+        
+        /// <remarks/>
+        public event GetServerShortDetailsCompletedEventHandler GetServerShortDetailsCompleted;
+        
+        /// <remarks/>
+        public event GetServerByIdCompletedEventHandler GetServerByIdCompleted;
+        
+        /// <remarks/>
+        public event GetServerByNameCompletedEventHandler GetServerByNameCompleted;
+        
+        /// <remarks/>
+        public event CheckServerAvailableCompletedEventHandler CheckServerAvailableCompleted;
+        
+        /// <remarks/>
+        public event AddServerCompletedEventHandler AddServerCompleted;
+        
+        /// <remarks/>
+        public event UpdateServerCompletedEventHandler UpdateServerCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://elvilio/talsator/enterpriseserver/GetLogEntries", RequestNamespace="http://elvilio/talsator/enterpriseserver", ResponseNamespace="http://elvilio/talsator/enterpriseserver", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -781,6 +863,358 @@ namespace TalsaTor.EnterpriseServer {
             // here.
             object[] results = this.EndInvoke(asyncResult);
             return ((int)(results[0]));
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetLogEntriesCompletedEventHandler(object sender, GetLogEntriesCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetLogEntriesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetLogEntriesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public TalsaTor.Server.SystemLogEntry[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TalsaTor.Server.SystemLogEntry[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetLogEntriesPagedCompletedEventHandler(object sender, GetLogEntriesPagedCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetLogEntriesPagedCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetLogEntriesPagedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public TalsaTor.Server.SystemLogEntriesPaged Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TalsaTor.Server.SystemLogEntriesPaged)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void ClearLogCompletedEventHandler(object sender, ClearLogCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class ClearLogCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ClearLogCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void RebootSystemCompletedEventHandler(object sender, RebootSystemCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class RebootSystemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal RebootSystemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetMemoryPackageIdCompletedEventHandler(object sender, GetMemoryPackageIdCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetMemoryPackageIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetMemoryPackageIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public TalsaTor.Server.Memory Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TalsaTor.Server.Memory)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetMemoryCompletedEventHandler(object sender, GetMemoryCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetMemoryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetMemoryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public TalsaTor.Server.Memory Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TalsaTor.Server.Memory)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetAllServersCompletedEventHandler(object sender, GetAllServersCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetAllServersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetAllServersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ServerInfo[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ServerInfo[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetRawAllServersCompletedEventHandler(object sender, GetRawAllServersCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetRawAllServersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetRawAllServersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Data.DataSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataSet)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetServersCompletedEventHandler(object sender, GetServersCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetServersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetServersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ServerInfo[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ServerInfo[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetRawServersCompletedEventHandler(object sender, GetRawServersCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetRawServersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetRawServersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Data.DataSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataSet)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetServerShortDetailsCompletedEventHandler(object sender, GetServerShortDetailsCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetServerShortDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetServerShortDetailsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ServerInfo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ServerInfo)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetServerByIdCompletedEventHandler(object sender, GetServerByIdCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetServerByIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetServerByIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ServerInfo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ServerInfo)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void GetServerByNameCompletedEventHandler(object sender, GetServerByNameCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class GetServerByNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetServerByNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ServerInfo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ServerInfo)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void CheckServerAvailableCompletedEventHandler(object sender, CheckServerAvailableCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class CheckServerAvailableCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CheckServerAvailableCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void AddServerCompletedEventHandler(object sender, AddServerCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class AddServerCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AddServerCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void UpdateServerCompletedEventHandler(object sender, UpdateServerCompletedEventArgs e);
+    
+    /// <remarks/>
+    public partial class UpdateServerCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal UpdateServerCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
