@@ -48,9 +48,10 @@ CONF
         "/socket=tcp:127.0.0.1:$fastcgi" > "$run/fastcgi.log" 2>&1 &
     echo $! > "$run/fastcgi.pid"
     nginx -c "$run/nginx.conf"
-    # The first request compiles the page; wait until it answers.
+    # The first request of each application compiles it; wait until both answer.
     for _ in $(seq 1 120); do
-        if curl -sf -o /dev/null "http://127.0.0.1:$port/evvirix/Default.aspx"; then
+        if curl -sf -o /dev/null "http://127.0.0.1:$port/evvirix/Default.aspx" &&
+           curl -sf -o /dev/null "http://127.0.0.1:$port/esServers.asmx"; then
             echo "host answers at http://127.0.0.1:$port/"
             exit 0
         fi
@@ -61,8 +62,16 @@ CONF
     ;;
 stop)
     [ -f "$run/nginx.pid" ] && nginx -c "$run/nginx.conf" -s stop || true
-    [ -f "$run/fastcgi.pid" ] && kill "$(cat "$run/fastcgi.pid")" 2>/dev/null || true
-    rm -f "$run/fastcgi.pid"
+    if [ -f "$run/fastcgi.pid" ]; then
+        pid=$(cat "$run/fastcgi.pid")
+        kill "$pid" 2>/dev/null || true
+        # Its port is free only once it has exited.
+        for _ in $(seq 1 50); do
+            kill -0 "$pid" 2>/dev/null || break
+            sleep 0.2
+        done
+        rm -f "$run/fastcgi.pid"
+    fi
     ;;
 *)
     echo "usage: $0 start|stop" >&2
