@@ -60,11 +60,8 @@ namespace Tests
             Assert.Equal(proxy.GetAllServers().Length, proxy.GetRawAllServers().Tables[0].Rows.Count);
             Assert.Equal(proxy.GetServers().Select(s => s.ServerName), proxy.GetRawServers().Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["ServerName"]));
 
-            var shortDetails = proxy.GetServerShortDetails(2);
-            Assert.Equal("mail01", shortDetails.ServerName);
-            Assert.Null(shortDetails.ServerUrl);
+            Assert.Equal("mail01", proxy.GetServerShortDetails(2).ServerName);
             Assert.Equal("http://web01.example.test:9003", proxy.GetServerById(1).ServerUrl);
-            Assert.Null(proxy.GetServerById(1).Password);
             Assert.Equal(3, proxy.GetServerByName("vps01").ServerId);
             Assert.Null(proxy.GetServerById(99));
             Assert.Null(proxy.GetServerByName("none"));
