@@ -18,7 +18,8 @@ namespace EnterpriseClient
             var servers = new esServers { Url = baseUrl + "/esServers.asmx" };
             foreach (ServerInfo server in servers.GetAllServers())
                 Console.WriteLine("Server {0}: {1} at {2}{3}", server.ServerId, server.ServerName, server.ServerUrl, server.VirtualServer ? " (virtual)" : "");
-            Console.WriteLine("Memory of server 1: {0} KB free of {1} KB", servers.GetMemory(1).FreePhysicalMemoryKB, servers.GetMemory(1).TotalVisibleMemorySizeKB);
+            var memory = servers.GetMemory(1);
+            Console.WriteLine("Memory of server 1: {0} KB free of {1} KB", memory.FreePhysicalMemoryKB, memory.TotalVisibleMemorySizeKB);
             PackageIPAddressesPaged addresses = servers.GetPackageIPAddresses(1, 0, IPAddressPool.None, "", "", "ExternalIP", 0, 10, true);
             Console.WriteLine("Addresses of package 1 and below ({0}): {1}", addresses.Count, string.Join(", ", addresses.Items.Select(a => a.ExternalIP)));
 
