@@ -26,7 +26,7 @@ namespace Tests
         }
 
         [Fact]
-        public void StyleButtonShowsDecodedMarkupAndPostsBackItsClick()
+        public void StyleButtonShowsItsMarkupAndPostsBackItsClick()
         {
             string page = new WebClient().DownloadString(PageUrl);
 
@@ -40,6 +40,11 @@ namespace Tests
             Assert.DoesNotContain("Go was pressed.", Post(form));
             form["Go"] = "Go";
             Assert.Contains("Go was pressed.", Post(form));
+
+            // Text that the page encodes, as it does with what a user typed, shows as typed.
+            form["Caption"] = "1 < 2 & 3 > 2";
+            page = Post(form);
+            Assert.Equal("1 &lt; 2 &amp; 3 &gt; 2", Regex.Match(page, @"<button[^>]*>(.*?)</button>").Groups[1].Value);
         }
 
         static NameValueCollection HiddenFields(string page)

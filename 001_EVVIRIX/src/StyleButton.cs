@@ -36,10 +36,10 @@ namespace EVVIRIX
             {
                 return ViewState["NewText"] as string;
             }
-            // Decoded so that encoded markup in the text renders as real markup.
+            // Kept as given: it is written out as markup, so text from users must come encoded.
             set
             {
-                ViewState["NewText"] = HttpUtility.HtmlDecode(value);
+                ViewState["NewText"] = value;
             }
         }
 

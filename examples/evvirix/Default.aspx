@@ -4,6 +4,8 @@
     void Go_Click(object sender, EventArgs e)
     {
         Result.Text = "Go was pressed.";
+        if (Caption.Text.Length > 0)
+            Go.Text = Server.HtmlEncode(Caption.Text);
     }
 </script>
 <!DOCTYPE html>
@@ -16,6 +18,7 @@
     <ev:H3Label ID="Heading3" runat="server" Text="Packages" />
     <ev:H4Label ID="Heading4" runat="server" Text="Organizations" />
     <ev:H5Label ID="Heading5" runat="server" Text="Certificates" />
+    <asp:TextBox ID="Caption" runat="server" />
     <ev:StyleButton ID="Go" runat="server" Text="&lt;b&gt;Go&lt;/b&gt;" OnClick="Go_Click" />
     <p><asp:Literal ID="Result" runat="server" /></p>
 </form>
