@@ -1,5 +1,4 @@
 using System;
-using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -48,8 +47,7 @@ namespace EVVIRIX
             base.OnPreRender(e);
 
             // The text becomes child content of the button element.
-            LiteralControl x = new LiteralControl(this.Text);
-            this.Controls.Add(x);
+            this.Controls.Add(new LiteralControl(this.Text));
             // The base text becomes the value attribute, so the postback value carries this
             // button's id.
             base.Text = this.UniqueID;
