@@ -8,8 +8,9 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Jobs 11 to 14 through the esExchangeServer proxy against the stand-in, whose store is
-    /// seeded from stubs/EnterpriseServer/App_Data/store.xml.
+    /// The account, organization, statistics and storage limit operations through the
+    /// esExchangeServer proxy against the stand-in, whose store is seeded from
+    /// stubs/EnterpriseServer/App_Data/store.xml.
     /// </summary>
     public class ExchangeServerTests
     {

@@ -6,7 +6,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Job 15 through esLetsEncryptProxy against the stand-in, at the address of the setting.
+    /// The certificate operations through esLetsEncryptProxy against the stand-in, at the
+    /// address of the setting.
     /// </summary>
     public class LetsEncryptTests
     {

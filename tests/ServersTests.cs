@@ -11,7 +11,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Jobs 3 to 10 through the esServers proxy against the stand-in, whose store is seeded from
+    /// The server logs, reboot, memory, server, IP address, cluster and DNS record operations
+    /// through the esServers proxy against the stand-in, whose store is seeded from
     /// stubs/EnterpriseServer/App_Data/store.xml.
     /// </summary>
     public class ServersTests
